@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the operator and invoker it references can go with it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub has one shape: a direct use of the operator, then the matching invoker type

@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// because the truth test, == and != reached for those types are the ones declared on
     /// UnityEngine.Object.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve attribute so that managed code stripping keeps the

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace Unity.VisualScripting.Generated.Aot {
     public partial class AotStubs {
