@@ -11,11 +11,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the invoker types so the build keeps and compiles them. The Preserve attribute stops
 			// code stripping from removing this method, since nothing else references it.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			// The cast calls the implicit bool operator of UnityEngine.Object, which is false for
 			// null or a destroyed object. With first left at default (null), var0 is false.
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -37,11 +35,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
 			// The equality operator of UnityEngine.Object treats a destroyed object as equal to
 			// null. With a and b both at default, var0 is true.
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -59,10 +55,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
 			// This is the negation of the equality operator. With both at default, var0 is false.
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -80,9 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// matches the LayoutGroup truth-test stub. Only the method name differs, and that name
 			// must stay unique across every part of this partial class.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -100,9 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// var0 is true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -120,9 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// var0 is false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -138,9 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Mask. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -157,9 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Mask. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -176,9 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Mask. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -194,9 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for MaskableGraphic. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -213,9 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for MaskableGraphic. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -232,9 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for MaskableGraphic. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -250,9 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for RawImage. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -269,9 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for RawImage. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -288,9 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for RawImage. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -306,9 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for RectMask2D. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -325,9 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for RectMask2D. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -344,9 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for RectMask2D. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -362,9 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Scrollbar. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -381,9 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Scrollbar. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -400,9 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Scrollbar. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -418,9 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for ScrollRect. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -437,9 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for ScrollRect. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -456,9 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for ScrollRect. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -474,9 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Selectable. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -493,9 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Selectable. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -512,9 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Selectable. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -530,9 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Slider. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -549,9 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Slider. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -568,9 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Slider. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -586,9 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Text. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -605,9 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Text. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -624,9 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Text. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -642,9 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Toggle. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -661,9 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Toggle. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -680,9 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Toggle. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -698,9 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for ToggleGroup. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -717,9 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for ToggleGroup. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -736,9 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for ToggleGroup. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -754,9 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for BaseMeshEffect. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -773,9 +693,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for BaseMeshEffect. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -792,9 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for BaseMeshEffect. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -810,9 +726,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Outline. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -829,9 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Outline. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -848,9 +760,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Outline. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -866,9 +776,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for PositionAsUV1. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -885,9 +793,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for PositionAsUV1. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -904,9 +810,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for PositionAsUV1. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -922,9 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// This is the truth test for Shadow. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -941,9 +843,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for Shadow. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -960,9 +860,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for Shadow. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -979,9 +877,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// PanelEventHandler is a UI Toolkit type, but the operator is still the one on
 			// UnityEngine.Object, so the body is unchanged. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -998,9 +894,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for PanelEventHandler. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -1017,9 +911,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for PanelEventHandler. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
@@ -1036,9 +928,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// PanelRaycaster is also a UI Toolkit type, and it uses the same UnityEngine.Object
 			// truth test. Default first gives false.
 			UnityEngine.Object first = default(UnityEngine.Object);
-			bool ret = default(bool);
 			bool var0 = (bool)first;
-			ret = var0;
 
 
 
@@ -1055,9 +945,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is equality for PanelRaycaster. Two defaults give true.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a == b);
-			ret = var0;
+			bool var0 = a == b;
 
 
 
@@ -1074,9 +962,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is inequality for PanelRaycaster. Two defaults give false.
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			bool ret = default(bool);
-			bool var0 = (bool)(a != b);
-			ret = var0;
+			bool var0 = a != b;
 
 
 
