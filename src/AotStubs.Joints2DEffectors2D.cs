@@ -26,14 +26,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the ahead-of-time compiler emit code for that exact instantiation. A build compiled
 			// ahead of time cannot create a generic instantiation at run time that was never
 			// referenced in code, so a reflection-based call through it would fail there.
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced, the one taking explicit arguments and the one
 			// taking only the target, so each gets compiled code for this instantiation. The
 			// target is null because the operator is static.
-			delegate_Invoke_delegate.Invoke(null, left, right);
+			invoker.Invoke(null, left, right);
 			// This overload passes no operands. Referencing it here makes sure its code is
 			// generated for this instantiation as well.
-			delegate_Invoke_delegate.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -48,9 +48,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the same closed generic type as in the equality stub. Each stub still
 			// references it, so removing one stub does not drop the instantiation while the others
 			// remain.
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// This invoker has two type arguments, one operand and the bool result, so it is a
 			// different instantiation from the one used for == and !=. It needs its own reference.
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// references the same operator as the AnchoredJoint2D stub.
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -305,9 +305,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -316,9 +316,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -340,9 +340,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -456,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -550,9 +550,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -573,9 +573,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -643,9 +643,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -666,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left == right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			var result = (left != right);
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			delegate_Invoke_delegate.Invoke(null, left, right);
-			delegate_Invoke_delegate.Invoke(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -701,11 +701,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = default(UnityEngine.Object);
 			var result = (bool)value;
 
-			var delegate_Invoke_delegate = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced for the single-operand invoker too, matching
 			// the pattern used by the other stubs.
-			delegate_Invoke_delegate.Invoke(null, value);
-			delegate_Invoke_delegate.Invoke(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 	}
 }
