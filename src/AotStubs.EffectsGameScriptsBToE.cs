@@ -34,17 +34,17 @@ namespace Unity.VisualScripting.Generated.Aot
             // ahead-of-time compilation produce code for it. Without a reference like this, visual
             // scripting would have no compiled instance of that combination to call the truth test
             // through. The constructor gets default only to satisfy its signature.
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
             // The two Invoke calls differ in argument count. They are kept side by side so that
             // both call shapes the invoker exposes are compiled for these type arguments. Removing
             // either one can leave that path without native code on platforms compiled ahead of
             // time.
-            _ = soc0.Invoke(default, v0);
+            _ = invoker.Invoke(default, v0);
             // The target-only call is kept alongside the one above. The discard only keeps the
             // statement shape uniform, since the result is never used.
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -56,23 +56,23 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
             // UnityEngine.Object overrides == so that a destroyed object compares equal to null;
             // this is that operator, not reference equality. Both operands are default here, so it
             // yields true and does not throw.
-            _ = v0 == v3;
+            _ = v0 == v1;
 
             // The invoker with two UnityEngine.Object arguments and a bool result is the same
             // closed type in the equality and inequality stubs. The operator used just above still
             // differs between them, so both stubs are needed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
             // As in the truth-test stub, both call shapes are referenced: one with the target and
             // both operands, one with the target alone.
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -83,18 +83,18 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
             // This is the inverse operator. It is a separate method on UnityEngine.Object, so it
             // needs its own reference rather than relying on the equality stub. With both operands
             // at default it yields false.
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -109,11 +109,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -121,15 +121,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -137,15 +137,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -160,11 +160,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -172,15 +172,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -188,15 +188,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -211,11 +211,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -223,15 +223,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -239,15 +239,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -261,11 +261,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -273,15 +273,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -289,15 +289,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -311,11 +311,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -323,15 +323,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -339,15 +339,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -362,11 +362,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -374,15 +374,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -390,15 +390,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -412,11 +412,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -424,15 +424,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -440,15 +440,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -463,11 +463,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -475,15 +475,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -491,15 +491,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -513,11 +513,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -525,15 +525,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -541,15 +541,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -563,11 +563,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -575,15 +575,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -591,15 +591,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -613,11 +613,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -625,15 +625,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -641,15 +641,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -663,11 +663,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -675,15 +675,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -691,15 +691,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -714,11 +714,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -726,15 +726,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -742,15 +742,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -765,11 +765,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -777,15 +777,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -793,15 +793,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -816,11 +816,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -828,15 +828,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -844,15 +844,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -866,11 +866,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -878,15 +878,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -894,15 +894,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -916,11 +916,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -928,15 +928,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -944,15 +944,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -966,11 +966,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -978,15 +978,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -994,15 +994,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         /// <summary>
@@ -1016,11 +1016,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool)v0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -1028,15 +1028,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 == v3;
+            _ = v0 == v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -1044,15 +1044,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object
                 v0 = default,
-                v3 = default;
+                v1 = default;
 
-            _ = v0 != v3;
+            _ = v0 != v1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> soc0 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            _ = soc0.Invoke(default, v0, v3);
-            _ = soc0.Invoke(default);
+            _ = invoker.Invoke(default, v0, v1);
+            _ = invoker.Invoke(default);
         }
     }
 }
