@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // out. Ahead-of-time platforms cannot create generic instantiations at runtime. Naming
             // this exact closed type in code makes the compiler emit it for later use by the
             // visual scripting invoker.
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This references the typed Invoke overload with the operand, so its code exists for
             // this instantiation.
-            x.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // This second call uses the other Invoke overload, the one taking no operands. It is
             // referenced separately so that this entry point is kept for the instantiation too,
             // not only the typed one above.
-            x.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -54,12 +54,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Binary operators need two operand type arguments before bool. This is a different
             // closed generic type from the unary one in the implicit-conversion stubs, so it must
             // be named separately to exist after ahead-of-time compilation.
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The typed overload with both operands is referenced so its code is generated for the
             // two-operand instantiation.
-            x.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // As with the conversion stub, the overload without operands is referenced separately.
-            x.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Keeping == therefore does not keep !=, and this stub references it on its own. With
             // two null operands, v here is false.
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -168,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -179,9 +179,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -214,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -358,9 +358,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -369,9 +369,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -380,9 +380,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -412,9 +412,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var v = ((bool)arg0);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 == arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -707,9 +707,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var v = (arg0 != arg1);
-            var x = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            x.Invoke(null, arg0, arg1);
-            x.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
